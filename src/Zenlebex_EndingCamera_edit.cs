@@ -17,7 +17,7 @@ public class Zenlebex_EndingCamera_edit : MonoBehaviour {
 		// Scaled time: fifteen seconds pass before the light switches off and everything heads to
 		// Earth.
 		yield return new WaitForSeconds(15);
-		GameObject.Find("Directional light").active=(false);
+		GameObject.Find("Directional light").active = false;
 		GameObject.Find("MainMenuContainer").animation.CrossFade("ToEarth", 2);
 		GameObject.Find("Cone").animation.Play("FadeOut");
 		animation.CrossFade("CameraToEarth",1);
